@@ -55,7 +55,7 @@ namespace vtk
         {
             bool callingDispose = false;
             try {
-                System.IntPtr tempReturn72 = new System.IntPtr(((void*)(Module1.vtkDirectionEncoder_vtkDirectionEncoder_20())));
+                System.IntPtr tempReturn72 = new System.IntPtr(((void*)(Module1.vtkEncodedGradientEstimator_vtkEncodedGradientEstimator_42())));
                 base.SetNativePointer(tempReturn72);
                 callingDispose = true;
             }

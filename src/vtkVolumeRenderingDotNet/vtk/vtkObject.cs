@@ -1,0 +1,21 @@
+namespace vtk
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    public class vtkObject : vtkObjectBase
+    {
+        public vtkObject([MarshalAs(UnmanagedType.U1)] bool donothing)
+            : base(donothing)
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing native object. For internal use.
+        /// </summary>
+        public vtkObject(IntPtr native, [MarshalAs(UnmanagedType.U1)] bool bConst)
+            : base(native, bConst)
+        {
+        }
+    }
+}
