@@ -88,5 +88,5 @@ Console.WriteLine($"11. ray integration: linear Psi(1, 1, 1) = {vtkUnstructuredG
 
 static string Describe(vtkObjectBase o)
 {
-    return o.GetNativePointer() == IntPtr.Zero ? "no object" : "a " + o.GetClassName();
+    return o == null ? "no object" : "a " + o.GetClassName();
 }

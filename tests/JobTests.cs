@@ -44,7 +44,7 @@ namespace vtk.Tests
             if (type.GetMethod("SafeDownCast", Declared | BindingFlags.Static) != null)
             {
                 Assert.Equal(Pointer(o), Pointer(Call(type, "SafeDownCast", null, o)));
-                Assert.Equal(IntPtr.Zero, Pointer(Call(type, "SafeDownCast", null, new vtkRenderer())));
+                Assert.Null(Call(type, "SafeDownCast", null, new vtkRenderer()));
             }
         }
 
@@ -55,8 +55,8 @@ namespace vtk.Tests
             Assert.Equal("vtkVolumeRayCastMapper", made.GetClassName());
             Assert.Equal(made.GetNativePointer(), vtkVolumeRayCastMapper.SafeDownCast(made).GetNativePointer());
 
-            Assert.Equal(IntPtr.Zero, vtkVolumeRenderingFactory.CreateInstance("vtkNoSuchMapper").GetNativePointer());
-            Assert.Equal(IntPtr.Zero, vtkVolumeRenderingFactory.CreateInstance("vtkRenderer").GetNativePointer());
+            Assert.Null(vtkVolumeRenderingFactory.CreateInstance("vtkNoSuchMapper"));
+            Assert.Null(vtkVolumeRenderingFactory.CreateInstance("vtkRenderer"));
         }
 
         [Fact]
@@ -70,7 +70,7 @@ namespace vtk.Tests
             mapper.SetCroppingRegionFlagsToInvertedFence();
             mapper.SetCroppingRegionFlagsToCross();
             mapper.SetCroppingRegionFlagsToInvertedCross();
-            Assert.Equal(IntPtr.Zero, mapper.GetInput().GetNativePointer());
+            Assert.Null(mapper.GetInput());
             Assert.Equal(mapper.GetNativePointer(), vtkFixedPointVolumeRayCastMapper.SafeDownCast(mapper).GetNativePointer());
         }
 
@@ -86,7 +86,7 @@ namespace vtk.Tests
             Assert.Equal(1, new vtkFixedPointVolumeRayCastMapper().GetNumberOfThreads());
 
             mapper.SetRayCastImage(new vtkFixedPointRayCastImage());
-            Assert.Equal(IntPtr.Zero, mapper.GetVolume().GetNativePointer());
+            Assert.Null(mapper.GetVolume());
             mapper.PerVolumeInitialization(renderer, volume);
             Assert.Equal(volume.GetNativePointer(), mapper.GetVolume().GetNativePointer());
 
@@ -207,7 +207,7 @@ namespace vtk.Tests
             var mapper = new vtkUnstructuredGridVolumeMapper();
             mapper.SetBlendModeToComposite();
             mapper.SetBlendModeToMaximumIntensity();
-            Assert.Equal(IntPtr.Zero, mapper.GetInput().GetNativePointer());
+            Assert.Null(mapper.GetInput());
             vtkProjectedTetrahedraMapper.MapScalarsToColors(new vtkDataArray(), new vtkVolume(), new vtkDataArray());
         }
 

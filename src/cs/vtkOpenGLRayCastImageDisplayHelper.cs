@@ -36,6 +36,7 @@ namespace vtk
       vtkOpenGLRayCastImageDisplayHelperUnmanagedPtr tmp4_rvMarshal;
       tmp4_rvMarshal = C_Cs_212CL(o.GetNativePointer());
       tmp4_rv = new IntPtr(tmp4_rvMarshal);
+      if (tmp4_rv == IntPtr.Zero) return null;
       vtkOpenGLRayCastImageDisplayHelper tmp4_rvNew = new vtkOpenGLRayCastImageDisplayHelper(tmp4_rv, false);
       return tmp4_rvNew;
     }

@@ -36,6 +36,7 @@ namespace vtk
       vtkUnstructuredGridBunykRayCastFunctionUnmanagedPtr tmp4_rvMarshal;
       tmp4_rvMarshal = C_Cs_212L(o.GetNativePointer());
       tmp4_rv = new IntPtr(tmp4_rvMarshal);
+      if (tmp4_rv == IntPtr.Zero) return null;
       vtkUnstructuredGridBunykRayCastFunction tmp4_rvNew = new vtkUnstructuredGridBunykRayCastFunction(tmp4_rv, false);
       return tmp4_rvNew;
     }

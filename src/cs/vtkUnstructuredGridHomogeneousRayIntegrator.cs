@@ -36,6 +36,7 @@ namespace vtk
       vtkUnstructuredGridHomogeneousRayIntegratorUnmanagedPtr tmp4_rvMarshal;
       tmp4_rvMarshal = C_Cs_212X(o.GetNativePointer());
       tmp4_rv = new IntPtr(tmp4_rvMarshal);
+      if (tmp4_rv == IntPtr.Zero) return null;
       vtkUnstructuredGridHomogeneousRayIntegrator tmp4_rvNew = new vtkUnstructuredGridHomogeneousRayIntegrator(tmp4_rv, false);
       return tmp4_rvNew;
     }

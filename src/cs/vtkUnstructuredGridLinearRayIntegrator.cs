@@ -38,6 +38,7 @@ namespace vtk
       vtkUnstructuredGridLinearRayIntegratorUnmanagedPtr tmp4_rvMarshal;
       tmp4_rvMarshal = C_Cs_212AC(o.GetNativePointer());
       tmp4_rv = new IntPtr(tmp4_rvMarshal);
+      if (tmp4_rv == IntPtr.Zero) return null;
       vtkUnstructuredGridLinearRayIntegrator tmp4_rvNew = new vtkUnstructuredGridLinearRayIntegrator(tmp4_rv, false);
       return tmp4_rvNew;
     }

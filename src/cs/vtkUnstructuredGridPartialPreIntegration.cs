@@ -40,6 +40,7 @@ namespace vtk
       vtkUnstructuredGridPartialPreIntegrationUnmanagedPtr tmp4_rvMarshal;
       tmp4_rvMarshal = C_Cs_212AL(o.GetNativePointer());
       tmp4_rv = new IntPtr(tmp4_rvMarshal);
+      if (tmp4_rv == IntPtr.Zero) return null;
       vtkUnstructuredGridPartialPreIntegration tmp4_rvNew = new vtkUnstructuredGridPartialPreIntegration(tmp4_rv, false);
       return tmp4_rvNew;
     }

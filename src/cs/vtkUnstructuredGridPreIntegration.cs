@@ -36,6 +36,7 @@ namespace vtk
       vtkUnstructuredGridPreIntegrationUnmanagedPtr tmp4_rvMarshal;
       tmp4_rvMarshal = C_Cs_212AS(o.GetNativePointer());
       tmp4_rv = new IntPtr(tmp4_rvMarshal);
+      if (tmp4_rv == IntPtr.Zero) return null;
       vtkUnstructuredGridPreIntegration tmp4_rvNew = new vtkUnstructuredGridPreIntegration(tmp4_rv, false);
       return tmp4_rvNew;
     }

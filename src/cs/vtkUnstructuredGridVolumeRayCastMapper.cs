@@ -50,6 +50,7 @@ namespace vtk
       vtkUnstructuredGridVolumeRayCastMapperUnmanagedPtr tmp4_rvMarshal;
       tmp4_rvMarshal = C_Cs_212BB(o.GetNativePointer());
       tmp4_rv = new IntPtr(tmp4_rvMarshal);
+      if (tmp4_rv == IntPtr.Zero) return null;
       vtkUnstructuredGridVolumeRayCastMapper tmp4_rvNew = new vtkUnstructuredGridVolumeRayCastMapper(tmp4_rv, false);
       return tmp4_rvNew;
     }

@@ -52,6 +52,7 @@ namespace vtk
       vtkUnstructuredGridVolumeZSweepMapperUnmanagedPtr tmp4_rvMarshal;
       tmp4_rvMarshal = C_Cs_212BO(o.GetNativePointer());
       tmp4_rv = new IntPtr(tmp4_rvMarshal);
+      if (tmp4_rv == IntPtr.Zero) return null;
       vtkUnstructuredGridVolumeZSweepMapper tmp4_rvNew = new vtkUnstructuredGridVolumeZSweepMapper(tmp4_rv, false);
       return tmp4_rvNew;
     }

@@ -36,6 +36,7 @@ namespace vtk
       vtkVolumeTextureMapper2DUnmanagedPtr tmp4_rvMarshal;
       tmp4_rvMarshal = C_Cs_211D(o.GetNativePointer());
       tmp4_rv = new IntPtr(tmp4_rvMarshal);
+      if (tmp4_rv == IntPtr.Zero) return null;
       vtkVolumeTextureMapper2D tmp4_rvNew = new vtkVolumeTextureMapper2D(tmp4_rv, false);
       return tmp4_rvNew;
     }

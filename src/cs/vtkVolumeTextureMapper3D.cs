@@ -40,6 +40,7 @@ namespace vtk
       vtkVolumeTextureMapper3DUnmanagedPtr tmp4_rvMarshal;
       tmp4_rvMarshal = C_Cs_211N(o.GetNativePointer());
       tmp4_rv = new IntPtr(tmp4_rvMarshal);
+      if (tmp4_rv == IntPtr.Zero) return null;
       vtkVolumeTextureMapper3D tmp4_rvNew = new vtkVolumeTextureMapper3D(tmp4_rv, false);
       return tmp4_rvNew;
     }

@@ -27,6 +27,7 @@ namespace vtk
             System.IntPtr tempReturn78;
             vtkEncodedGradientShader* tempReturn79 = Module1.vtkEncodedGradientShader_SafeDownCast_45_s(((vtkObjectBase)(o)).GetNativePointer());
             tempReturn78 = new System.IntPtr(((void*)(tempReturn79)));
+            if (tempReturn78 == System.IntPtr.Zero) return null;
             return new vtkEncodedGradientShader(tempReturn78, false);
         }
         

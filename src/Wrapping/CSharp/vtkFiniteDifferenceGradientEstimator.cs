@@ -27,6 +27,7 @@ namespace vtk
             System.IntPtr tempReturn99;
             vtkFiniteDifferenceGradientEstimator* tempReturn100 = Module1.vtkFiniteDifferenceGradientEstimator_SafeDownCast_54_s(((vtkObjectBase)(o)).GetNativePointer());
             tempReturn99 = new System.IntPtr(((void*)(tempReturn100)));
+            if (tempReturn99 == System.IntPtr.Zero) return null;
             return new vtkFiniteDifferenceGradientEstimator(tempReturn99, false);
         }
         

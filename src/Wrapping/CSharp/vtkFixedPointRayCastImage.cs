@@ -27,6 +27,7 @@ namespace vtk
             System.IntPtr tempReturn117;
             vtkFixedPointRayCastImage* tempReturn118 = Module1.vtkFixedPointRayCastImage_SafeDownCast_62_s(((vtkObjectBase)(o)).GetNativePointer());
             tempReturn117 = new System.IntPtr(((void*)(tempReturn118)));
+            if (tempReturn117 == System.IntPtr.Zero) return null;
             return new vtkFixedPointRayCastImage(tempReturn117, false);
         }
         

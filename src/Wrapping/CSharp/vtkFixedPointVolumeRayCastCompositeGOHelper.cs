@@ -27,6 +27,7 @@ namespace vtk
             System.IntPtr tempReturn128;
             vtkFixedPointVolumeRayCastCompositeGOHelper* tempReturn129 = Module1.FixedPointVolumeRayCastCompositeGOHelper_SafeDownCast_70_s(((vtkObjectBase)(o)).GetNativePointer());
             tempReturn128 = new System.IntPtr(((void*)(tempReturn129)));
+            if (tempReturn128 == System.IntPtr.Zero) return null;
             return new vtkFixedPointVolumeRayCastCompositeGOHelper(tempReturn128, false);
         }
         

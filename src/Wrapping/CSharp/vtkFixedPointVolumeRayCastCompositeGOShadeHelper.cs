@@ -27,6 +27,7 @@ namespace vtk
             System.IntPtr tempReturn157;
             vtkFixedPointVolumeRayCastCompositeGOShadeHelper* tempReturn158 = Module1.vtkFixedPointVolumeRayCastCompositeGOShadeHelper_SafeDownCast_79_s(((vtkObjectBase)(o)).GetNativePointer());
             tempReturn157 = new System.IntPtr(((void*)(tempReturn158)));
+            if (tempReturn157 == System.IntPtr.Zero) return null;
             return new vtkFixedPointVolumeRayCastCompositeGOShadeHelper(tempReturn157, false);
         }
         

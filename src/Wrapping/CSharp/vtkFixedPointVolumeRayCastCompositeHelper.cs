@@ -27,6 +27,7 @@ namespace vtk
             System.IntPtr tempReturn167;
             vtkFixedPointVolumeRayCastCompositeHelper* tempReturn168 = Module1.vtkFixedPointVolumeRayCastCompositeHelper_SafeDownCast_83_s(((vtkObjectBase)(o)).GetNativePointer());
             tempReturn167 = new System.IntPtr(((void*)(tempReturn168)));
+            if (tempReturn167 == System.IntPtr.Zero) return null;
             return new vtkFixedPointVolumeRayCastCompositeHelper(tempReturn167, false);
         }
         

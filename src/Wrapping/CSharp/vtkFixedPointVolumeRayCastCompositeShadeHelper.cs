@@ -27,6 +27,7 @@ namespace vtk
             System.IntPtr tempReturn176;
             vtkFixedPointVolumeRayCastCompositeShadeHelper* tempReturn177 = Module1.vtkFixedPointVolumeRayCastCompositeShadeHelper_SafeDownCast_87_s(((vtkObjectBase)(o)).GetNativePointer());
             tempReturn176 = new System.IntPtr(((void*)(tempReturn177)));
+            if (tempReturn176 == System.IntPtr.Zero) return null;
             return new vtkFixedPointVolumeRayCastCompositeShadeHelper(tempReturn176, false);
         }
         

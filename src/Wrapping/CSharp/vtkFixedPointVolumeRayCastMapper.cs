@@ -27,6 +27,7 @@ namespace vtk
             System.IntPtr tempReturn196;
             vtkFixedPointVolumeRayCastMapper* tempReturn197 = Module1.vtkFixedPointVolumeRayCastMapper_SafeDownCast_91_s(((vtkObjectBase)(o)).GetNativePointer());
             tempReturn196 = new System.IntPtr(((void*)(tempReturn197)));
+            if (tempReturn196 == System.IntPtr.Zero) return null;
             return new vtkFixedPointVolumeRayCastMapper(tempReturn196, false);
         }
         
@@ -63,6 +64,7 @@ namespace vtk
             System.IntPtr tempReturn203;
             vtkVolume* tempReturn204 = Module1.vtkFixedPointVolumeRayCastMapper_GetVolume_98(((vtkObjectBase)(this)).vtkObjectBase_vtbl);
             tempReturn203 = new System.IntPtr(((void*)(tempReturn204)));
+            if (tempReturn203 == System.IntPtr.Zero) return null;
             return new vtkVolume(tempReturn203, false);
         }
         

@@ -27,6 +27,7 @@ namespace vtk
             System.IntPtr tempReturn303;
             vtkImageData* tempReturn304 = Module1.vtkVolumeMapper_GetInput_111(((vtkObjectBase)(this)).vtkObjectBase_vtbl);
             tempReturn303 = new System.IntPtr(((void*)(tempReturn304)));
+            if (tempReturn303 == System.IntPtr.Zero) return null;
             return new vtkImageData(tempReturn303, false);
         }
         

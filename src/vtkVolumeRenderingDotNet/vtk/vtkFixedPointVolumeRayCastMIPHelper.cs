@@ -30,6 +30,7 @@ namespace vtk
             global::vtkFixedPointVolumeRayCastMIPHelper* tmp;
             tmp = Module1.vtkFixedPointVolumeRayCastMIPHelperSafeDownCast((global::vtkObjectBase*)Module1.vtkObjectFromHandle(o.GetNativePointer()));
             ptr = new IntPtr((void*)tmp);
+            if (ptr == IntPtr.Zero) return null;
             return new vtkFixedPointVolumeRayCastMIPHelper(ptr, false);
         }
 

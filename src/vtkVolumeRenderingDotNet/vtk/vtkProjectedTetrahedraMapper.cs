@@ -34,6 +34,7 @@ namespace vtk
             global::vtkProjectedTetrahedraMapper* tmp;
             tmp = Module1.vtkProjectedTetrahedraMapperSafeDownCast((global::vtkObjectBase*)Module1.vtkObjectFromHandle(o.GetNativePointer()));
             ptr = new IntPtr((void*)tmp);
+            if (ptr == IntPtr.Zero) return null;
             return new vtkProjectedTetrahedraMapper(ptr, false);
         }
 

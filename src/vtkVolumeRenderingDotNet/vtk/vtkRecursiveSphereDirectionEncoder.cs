@@ -34,6 +34,7 @@ namespace vtk
             global::vtkRecursiveSphereDirectionEncoder* tmp;
             tmp = Module1.vtkRecursiveSphereDirectionEncoderSafeDownCast((global::vtkObjectBase*)Module1.vtkObjectFromHandle(o.GetNativePointer()));
             ptr = new IntPtr((void*)tmp);
+            if (ptr == IntPtr.Zero) return null;
             return new vtkRecursiveSphereDirectionEncoder(ptr, false);
         }
 

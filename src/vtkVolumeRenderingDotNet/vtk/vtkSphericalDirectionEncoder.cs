@@ -34,6 +34,7 @@ namespace vtk
             global::vtkSphericalDirectionEncoder* tmp;
             tmp = Module1.vtkSphericalDirectionEncoderSafeDownCast((global::vtkObjectBase*)Module1.vtkObjectFromHandle(o.GetNativePointer()));
             ptr = new IntPtr((void*)tmp);
+            if (ptr == IntPtr.Zero) return null;
             return new vtkSphericalDirectionEncoder(ptr, false);
         }
 

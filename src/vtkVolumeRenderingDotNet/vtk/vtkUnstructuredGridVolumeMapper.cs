@@ -39,6 +39,7 @@ namespace vtk
             global::vtkUnstructuredGrid* tmp;
             tmp = Module1.vtkUnstructuredGridVolumeMapperGetInput(Module1.vtkUnstructuredGridVolumeMapperFromHandle(m_instance));
             ptr = new IntPtr((void*)tmp);
+            if (ptr == IntPtr.Zero) return null;
             return new vtkUnstructuredGrid(ptr, false);
         }
 

@@ -36,6 +36,7 @@ namespace vtk
             global::vtkVolumeRayCastCompositeFunction* tmp;
             tmp = Module1.vtkVolumeRayCastCompositeFunctionSafeDownCast((global::vtkObjectBase*)Module1.vtkObjectFromHandle(o.GetNativePointer()));
             ptr = new IntPtr((void*)tmp);
+            if (ptr == IntPtr.Zero) return null;
             return new vtkVolumeRayCastCompositeFunction(ptr, false);
         }
 

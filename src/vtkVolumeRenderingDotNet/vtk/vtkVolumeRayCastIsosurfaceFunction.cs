@@ -36,6 +36,7 @@ namespace vtk
             global::vtkVolumeRayCastIsosurfaceFunction* tmp;
             tmp = Module1.vtkVolumeRayCastIsosurfaceFunctionSafeDownCast((global::vtkObjectBase*)Module1.vtkObjectFromHandle(o.GetNativePointer()));
             ptr = new IntPtr((void*)tmp);
+            if (ptr == IntPtr.Zero) return null;
             return new vtkVolumeRayCastIsosurfaceFunction(ptr, false);
         }
 

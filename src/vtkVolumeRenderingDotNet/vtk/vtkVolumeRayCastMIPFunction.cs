@@ -36,6 +36,7 @@ namespace vtk
             global::vtkVolumeRayCastMIPFunction* tmp;
             tmp = Module1.vtkVolumeRayCastMIPFunctionSafeDownCast((global::vtkObjectBase*)Module1.vtkObjectFromHandle(o.GetNativePointer()));
             ptr = new IntPtr((void*)tmp);
+            if (ptr == IntPtr.Zero) return null;
             return new vtkVolumeRayCastMIPFunction(ptr, false);
         }
 

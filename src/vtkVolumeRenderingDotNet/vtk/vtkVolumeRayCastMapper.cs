@@ -37,6 +37,7 @@ namespace vtk
             global::vtkVolumeRayCastMapper* tmp;
             tmp = Module1.vtkVolumeRayCastMapperSafeDownCast((global::vtkObjectBase*)Module1.vtkObjectFromHandle(o.GetNativePointer()));
             ptr = new IntPtr((void*)tmp);
+            if (ptr == IntPtr.Zero) return null;
             return new vtkVolumeRayCastMapper(ptr, false);
         }
 

@@ -31,6 +31,7 @@ namespace vtk
             global::vtkVolumeRenderingFactory* tmp;
             tmp = Module1.vtkVolumeRenderingFactorySafeDownCast((global::vtkObjectBase*)Module1.vtkObjectFromHandle(o.GetNativePointer()));
             ptr = new IntPtr((void*)tmp);
+            if (ptr == IntPtr.Zero) return null;
             return new vtkVolumeRenderingFactory(ptr, false);
         }
 
@@ -50,6 +51,7 @@ namespace vtk
                 Marshal.FreeHGlobal(arg0_p2);
                 IntPtr ptr;
                 ptr = new IntPtr((void*)tmp);
+                if (ptr == IntPtr.Zero) return null;
                 return new vtkObject(ptr, false);
             }
         }
