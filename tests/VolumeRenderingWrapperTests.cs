@@ -6,7 +6,7 @@ namespace vtk.Tests
     using System.Reflection;
     using Xunit;
 
-    public class JobTests
+    public class VolumeRenderingWrapperTests
     {
         private const BindingFlags Declared = BindingFlags.Public | BindingFlags.DeclaredOnly;
 
