@@ -1,11 +1,11 @@
-// Runs each job of the volume rendering wrappers once and prints what came back.
+// Runs each part of the volume rendering wrappers once and prints what came back.
 using System;
 using vtk;
 
 var renderer = new vtkRenderer();
 var volume = new vtkVolume();
 
-// 1. Object identity, one class of each wrapper style.
+// Object identity, one class of each wrapper style.
 var texture2D = new vtkVolumeTextureMapper2D();
 var fixedPoint = new vtkFixedPointVolumeRayCastMapper();
 var encoder = new vtkRecursiveSphereDirectionEncoder();
@@ -13,18 +13,18 @@ Console.WriteLine($"1. objects: {texture2D.GetClassName()}, {fixedPoint.GetClass
     + $"NewInstance: {fixedPoint.NewInstance().GetClassName()}; "
     + $"vtkVolumeRayCastMapper.SafeDownCast(fixed-point mapper): {Describe(vtkVolumeRayCastMapper.SafeDownCast(fixedPoint))}");
 
-// 2. The factory, once with a class name it does not know.
+// The factory, once with a class name it does not know.
 vtkObject made = vtkVolumeRenderingFactory.CreateInstance("vtkVolumeRayCastMapper");
 vtkObject unknown = vtkVolumeRenderingFactory.CreateInstance("vtkNoSuchMapper");
 Console.WriteLine($"2. factory: {Describe(made)}, as vtkVolumeRayCastMapper: {Describe(vtkVolumeRayCastMapper.SafeDownCast(made))}; "
     + $"\"vtkNoSuchMapper\": {Describe(unknown)}");
 
-// 3. Structured volume mapper.
+// Structured volume mapper.
 texture2D.SetBlendModeToMaximumIntensity();
 texture2D.SetCroppingRegionFlagsToInvertedCross();
 Console.WriteLine($"3. volume mapper: maximum intensity and inverted cross set; input: {Describe(texture2D.GetInput())}");
 
-// 4. Fixed-point ray casting.
+// Fixed-point ray casting.
 fixedPoint.SetNumberOfThreads(4);
 var image = new vtkFixedPointRayCastImage();
 fixedPoint.SetRayCastImage(image);
@@ -36,13 +36,13 @@ Console.WriteLine($"4. fixed point: {fixedPoint.GetNumberOfThreads()} threads, G
     + $"{fixedPoint.GetVolume().GetNativePointer() == volume.GetNativePointer()}, "
     + $"sample distance {fixedPoint.ComputeRequiredImageSampleDistance(0.1f, renderer, volume)}");
 
-// 5. Ray cast image.
+// Ray cast image.
 image.AllocateImage();
 image.ClearImage();
 image.AllocateZBuffer();
 Console.WriteLine($"5. ray cast image: z-buffer at (0, 0) is {image.GetZBufferValue(0, 0)}");
 
-// 6. Classic ray casting.
+// Classic ray casting.
 var rayCast = new vtkVolumeRayCastMapper();
 rayCast.SetNumberOfThreads(2);
 var composite = new vtkVolumeRayCastCompositeFunction();
@@ -52,23 +52,23 @@ mip.SetMaximizeMethodToOpacity();
 Console.WriteLine($"6. classic ray casting: {rayCast.GetNumberOfThreads()} threads, composite \"{composite.GetCompositeMethodAsString()}\", "
     + $"MIP \"{mip.GetMaximizeMethodAsString()}\", {new vtkVolumeRayCastIsosurfaceFunction().GetClassName()}");
 
-// 7. Gradient estimation.
+// Gradient estimation.
 var estimator = new vtkFiniteDifferenceGradientEstimator();
 estimator.SetDirectionEncoder(encoder);
 estimator.SetZeroNormalThreshold(0.5f);
 estimator.Update();
 Console.WriteLine($"7. gradients: normal index at (1, 2, 3) is {estimator.GetEncodedNormalIndex(1, 2, 3)}");
 
-// 8. Gradient shading.
+// Gradient shading.
 new vtkEncodedGradientShader().UpdateShadingTable(renderer, volume, estimator);
 Console.WriteLine("8. shading: table updated for the renderer, the volume and the estimator");
 
-// 9. Texture mapping.
+// Texture mapping.
 var texture3D = new vtkVolumeTextureMapper3D();
 texture3D.SetPreferredMethodToNVidia();
 Console.WriteLine($"9. texture mapping: {texture2D.GetClassName()}, {texture3D.GetClassName()} set to NVidia");
 
-// 10. Unstructured-grid mapping.
+// Unstructured-grid mapping.
 var gridRayCast = new vtkUnstructuredGridVolumeRayCastMapper();
 gridRayCast.SetScalarModeToUseCellData();
 gridRayCast.CastRays(0, 1);
@@ -80,7 +80,7 @@ vtkProjectedTetrahedraMapper.MapScalarsToColors(new vtkDataArray(), volume, new 
 Console.WriteLine($"10. unstructured grids: ray cast \"{gridRayCast.GetScalarModeAsString()}\", z-sweep \"{zSweep.GetScalarModeAsString()}\" "
     + $"with {zSweep.GetMaxPixelListSize()} pixels a list, projected tetrahedra \"{tetrahedra.GetScalarModeAsString()}\"; input: {Describe(tetrahedra.GetInput())}");
 
-// 11. Ray integration.
+// Ray integration.
 vtkUnstructuredGridPartialPreIntegration.BuildPsiTable();
 Console.WriteLine($"11. ray integration: linear Psi(1, 1, 1) = {vtkUnstructuredGridLinearRayIntegrator.Psi(1, 1, 1):F4}, "
     + $"partial pre-integration Psi(0, 2) = {vtkUnstructuredGridPartialPreIntegration.Psi(0, 2):F4}, "
